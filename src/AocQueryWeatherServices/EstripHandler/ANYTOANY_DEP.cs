@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace EstripHandler
+{
+    public class ANYTOANY_DEP : BaseEstripHandler
+    {
+        public override Dictionary<object, object> getEstripInfo(string airNo)
+        {
+
+            Dictionary<object, object> param = new Dictionary<object, object>();
+            param.Add("FLIGHT_NUMBER", airNo);
+            param.Add("UUID", "");
+
+            param.Add("HOLDING_BY", EstripHandler.newSecNum);
+
+            EstripHandler.AnyTransferOperation(param, 1); //传递参数
+            return param;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+
+namespace EstripHandler
+{
+    //ATCtoW_S1
+    //ATC
+    public class ATCTOW_GND_DEP : BaseEstripHandler
+    {
+        public override Dictionary<object, object> getEstripInfo(string airNo)
+        {
+
+            Dictionary<object, object> param = new Dictionary<object, object>();
+            param.Add("FLIGHT_NUMBER", airNo);
+            param.Add("UUID", "E7DB0B61-7BB1-487F-9C0B-7B7C03E97AE3");
+
+            param.Add("CURRENT_ROLETYPE", "20001");
+            param.Add("HOLDING_BY", "20003");//持有席位ATC
+            param.Add("HOLDING_TIME", DateTime.UtcNow);
+            param.Add("CODT", DateTime.UtcNow);
+            param.Add("REMARK", "");
+            param.Add("HOGT", DateTime.UtcNow);
+            param.Add("HOLD_STATUS", "210");
+            param.Add("STRIP_STATUS", "GND");
+
+            EstripHandler.TransferOperation(param, 1); //传递参数
+
+            return param;
+        }
+    }
+}

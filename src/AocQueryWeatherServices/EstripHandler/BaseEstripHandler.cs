@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace EstripHandler
+{
+    public abstract class BaseEstripHandler
+    {
+        public abstract Dictionary<object, object> getEstripInfo(string airNo);
+    }
+}

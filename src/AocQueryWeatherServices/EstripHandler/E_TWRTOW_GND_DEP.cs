@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+
+namespace EstripHandler
+{
+    //E_TWRToW [GND]S1
+    public class E_TWRTOW_GND_DEP : BaseEstripHandler
+    {
+        public override Dictionary<object, object> getEstripInfo(string airNo)
+        {
+
+            Dictionary<object, object> param = new Dictionary<object, object>();
+            param.Add("FLIGHT_NUMBER", airNo);
+            param.Add("CURRENT_ROLETYPE", "20004");
+            param.Add("UUID", "");
+            param.Add("HOLDING_BY", 20003);
+            param.Add("HOLDING_TIME", DateTime.UtcNow);
+            param.Add("HOGT", DateTime.UtcNow);
+            param.Add("HOLD_STATUS", 210);
+
+            EstripHandler.TransferOperationTOWER(param, 2); //传递参数
+
+            return param;
+        }
+    }
+}
