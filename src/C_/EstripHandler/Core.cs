@@ -6,6 +6,11 @@ namespace EstripHandler
     public enum SecEnum
     {
         /// <summary>
+        /// 非席位
+        /// </summary>
+        None = 0,
+
+        /// <summary>
         /// 放行席
         /// </summary>
         ATC = 20001,
