@@ -316,11 +316,27 @@ namespace EstripHandler
                     catch (CommunicationObjectFaultedException) //服务端断开连接
                     {
                         canExe = false;
+                        try
+                        {
+                            ((ICommunicationObject)IObjectProcess).Close();//释放旧连接
+                        }
+                        catch (Exception)
+                        {
+                            ((ICommunicationObject)IObjectProcess).Abort();
+                        }
                         IObjectProcess = fpc.ChannelFactory.CreateChannel();//重新建立连接
                     }
                     catch (EndpointNotFoundException) //服务端未连接
                     {
                         canExe = false;
+                        try
+                        {
+                            ((ICommunicationObject)IObjectProcess).Close();//释放旧连接
+                        }
+                        catch (Exception)
+                        {
+                            ((ICommunicationObject)IObjectProcess).Abort();
+                        }
                         IObjectProcess = fpc.ChannelFactory.CreateChannel();//重新建立连接
                     }
                     catch (Exception)

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
 using EstripService;
@@ -114,11 +115,21 @@ namespace EstripHandler.Tests
             Handler.EstripHandover("LINK0", "ATC", "E_GND", "DEP");
             Assert.NotNull(Arrived("LINK0"));
 
+            FieldInfo channel = typeof(Handler).GetField("IObjectProcess", BindingFlags.NonPublic | BindingFlags.Static);
+            object before = channel.GetValue(null);
             standIn.Host.Close();
             Handler.EstripHandover("LINK1", "ATC", "E_GND", "DEP");
-            standIn.Host = FlightProcess.Open(standIn.Service, FlightProcess.DefaultAddress);
-
             Stopwatch watch = Stopwatch.StartNew();
+            while (channel.GetValue(null) == before && watch.Elapsed.TotalSeconds < 10)
+            {
+                Thread.Sleep(100);
+            }
+            CommunicationState dropped = ((ICommunicationObject)before).State;
+            standIn.Host = FlightProcess.Open(standIn.Service, FlightProcess.DefaultAddress);
+            // 心跳重建连接时放弃的旧通道须关闭
+            Assert.Equal(CommunicationState.Closed, dropped);
+
+            watch.Restart();
             while (Arrived("LINK2", 0) == null && watch.Elapsed.TotalSeconds < 15)
             {
                 Handler.EstripHandover("LINK2", "ATC", "E_GND", "DEP");
