@@ -316,27 +316,13 @@ namespace EstripHandler
                     catch (CommunicationObjectFaultedException) //服务端断开连接
                     {
                         canExe = false;
-                        try
-                        {
-                            ((ICommunicationObject)IObjectProcess).Close();//释放旧连接
-                        }
-                        catch (Exception)
-                        {
-                            ((ICommunicationObject)IObjectProcess).Abort();
-                        }
+                        ReleaseChannel();//释放旧连接
                         IObjectProcess = fpc.ChannelFactory.CreateChannel();//重新建立连接
                     }
                     catch (EndpointNotFoundException) //服务端未连接
                     {
                         canExe = false;
-                        try
-                        {
-                            ((ICommunicationObject)IObjectProcess).Close();//释放旧连接
-                        }
-                        catch (Exception)
-                        {
-                            ((ICommunicationObject)IObjectProcess).Abort();
-                        }
+                        ReleaseChannel();//释放旧连接
                         IObjectProcess = fpc.ChannelFactory.CreateChannel();//重新建立连接
                     }
                     catch (Exception)
@@ -345,6 +331,21 @@ namespace EstripHandler
                     }
                 }
             });
+        }
+
+        /// <summary>
+        /// 关闭旧连接，关闭失败时中止
+        /// </summary>
+        static void ReleaseChannel()
+        {
+            try
+            {
+                ((ICommunicationObject)IObjectProcess).Close();
+            }
+            catch (Exception)
+            {
+                ((ICommunicationObject)IObjectProcess).Abort();
+            }
         }
         #endregion 
     }
