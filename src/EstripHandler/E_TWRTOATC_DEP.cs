@@ -14,7 +14,7 @@ namespace EstripHandler
             param.Add("CURRENT_ROLETYPE", "20004");
             param.Add("UUID", "");
             param.Add("PDC_TYPE", null);
-            param.Add("HOLDING_BY", 20001);
+            param.Add("HOLDING_BY", (int)SecEnum.ATC);
             param.Add("HOLDING_TIME", DateTime.UtcNow);
             param.Add("HOLD_STATUS", 100);
             param.Add("STRIP_STATUS", "RDY");

@@ -13,7 +13,7 @@ namespace EstripHandler
             param.Add("FLIGHT_NUMBER", airNo);
             param.Add("CURRENT_ROLETYPE", "20004");
             param.Add("UUID", "");
-            param.Add("HOLDING_BY", 20003);
+            param.Add("HOLDING_BY", (int)SecEnum.W_GND);
             param.Add("HOLDING_TIME", DateTime.UtcNow);
             param.Add("HOGT", DateTime.UtcNow);
             param.Add("HOLD_STATUS", 210);
