@@ -42,13 +42,13 @@ namespace EstripHandler
                 }
                 string instance = authorityBeforeTransfer + "TO" + newAuthority;
 
-                SecEnum temp;
-                Enum.TryParse(authorityBeforeTransfer, out temp);
-                SecEnum temp2;
-                Enum.TryParse(newAuthority, out temp2);
-                if (temp == SecEnum.None && temp2 != SecEnum.None)
+                SecEnum secBeforeTransfer;
+                Enum.TryParse(authorityBeforeTransfer, out secBeforeTransfer);
+                SecEnum newSec;
+                Enum.TryParse(newAuthority, out newSec);
+                if (secBeforeTransfer == SecEnum.None && newSec != SecEnum.None)
                 {
-                    newSecNum = (int)temp2;
+                    newSecNum = (int)newSec;
                     instance = "ANYTOANY";
                 }
 
@@ -62,7 +62,7 @@ namespace EstripHandler
                 }
                 Assembly assembly = Assembly.GetExecutingAssembly();
                 BaseEstripHandler executeClass = assembly.CreateInstance("EstripHandler." + instance) as BaseEstripHandler;
-                Dictionary<object, object> hander = executeClass.getEstripInfo(airlinerNo);
+                executeClass.getEstripInfo(airlinerNo);
             }
             catch (Exception)
             {

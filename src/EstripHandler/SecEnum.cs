@@ -1,6 +1,3 @@
-using EstripHandler.ServiceReference1;
-using System.ServiceModel;
-
 namespace EstripHandler
 {
     public enum SecEnum
