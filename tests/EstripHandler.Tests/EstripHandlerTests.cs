@@ -62,7 +62,7 @@ namespace EstripHandler.Tests
             Assert.Equal(holdingBy, Convert.ToString(strip.Fields["HOLDING_BY"]));
         }
 
-        #region 作业
+        #region 交接、塔台报告与连接监视
 
         [Fact]
         public void DepartureHandoverReachesTheNewSeat()
@@ -141,7 +141,7 @@ namespace EstripHandler.Tests
 
         #endregion
 
-        #region 规则
+        #region 交接规则
 
         [Fact]
         public void EmptySeatOnEitherSideSendsNothing()
